@@ -1,0 +1,75 @@
+using System.IO;
+using System.Windows.Forms;
+using Xunit;
+
+namespace Notepad_1_0.Tests
+{
+    public class FileTests
+    {
+        private static string TempFile(string text)
+        {
+            var path = Path.GetTempFileName();
+            File.WriteAllText(path, text);
+            return path;
+        }
+
+        [Fact]
+        public void NewAsksWhenModifiedAndClearsOnNoKeepsOnCancel()
+        {
+            using (var form = new Form1())
+            {
+                form.Show();
+                form.RichTextBox1.Text = "draft";
+                form.RichTextBox1.Modified = true;
+                string asked = null;
+                Dialogs.Answer(form.NewToolStripMenuItem.PerformClick, box => { asked = Dialogs.Message(box); Dialogs.Press(box, "Cancel"); });
+                Assert.Equal("Do you want to save the changes", asked);
+                Assert.Equal("draft", form.RichTextBox1.Text);
+                Dialogs.Answer(form.NewToolStripMenuItem.PerformClick, box => Dialogs.Press(box, "No"));
+                Assert.Equal("", form.RichTextBox1.Text);
+            }
+        }
+
+        [Fact]
+        public void OpenReadsTheChosenFile()
+        {
+            var path = TempFile("opened text");
+            using (var form = new Form1())
+            {
+                form.Show();
+                Dialogs.Answer(form.OpenToolStripMenuItem.PerformClick, Dialogs.File(path, "Open"));
+                Assert.Equal("opened text", form.RichTextBox1.Text);
+            }
+        }
+
+        [Fact]
+        public void SaveWritesANewFileAndKeepsAnExistingOneOnNo()
+        {
+            var path = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
+            using (var form = new Form1())
+            {
+                form.Show();
+                form.RichTextBox1.Text = "saved text";
+                Dialogs.Answer(form.SaveToolStripMenuItem.PerformClick, Dialogs.File(path, "Save"));
+                Assert.Equal("saved text", File.ReadAllText(path));
+                form.RichTextBox1.Text = "other text";
+                string asked = null;
+                Dialogs.Answer(form.SaveToolStripMenuItem.PerformClick, Dialogs.File(path, "Save"),
+                    box => Dialogs.Press(box, "OK"),
+                    box => { asked = Dialogs.Message(box); Dialogs.Press(box, "No"); },
+                    dialog => Dialogs.Press(dialog, "Cancel"));
+                Assert.Equal("File already exists, would you like to replace it?", asked);
+                Assert.Equal("saved text", File.ReadAllText(path));
+            }
+        }
+
+        [Fact]
+        public void ExitClosesTheWindow()
+        {
+            var form = new Form1();
+            form.Show();
+            form.ExitToolStripMenuItem.PerformClick();
+            Assert.True(form.IsDisposed);
+        }
+    }
+}
