@@ -1356,7 +1356,10 @@ namespace Notepad_1_0
         private void PrintPreviewToolStripMenuItem_Click(object sender, EventArgs e)
         {
             PrintPreviewDialog1.Document = PrintDocument1;
+            // The preview leaves its own controller on the document under Mono: give the document's back, so that Print prints.
+            PrintController printController = PrintDocument1.PrintController;
             PrintPreviewDialog1.ShowDialog();
+            PrintDocument1.PrintController = printController;
         }
 
         private void PrintToolStripMenuItem_Click(object sender, EventArgs e)
