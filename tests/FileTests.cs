@@ -1,18 +1,10 @@
 using System.IO;
-using System.Windows.Forms;
 using Xunit;
 
 namespace Notepad_1_0.Tests
 {
     public class FileTests
     {
-        private static string TempFile(string text)
-        {
-            var path = Path.GetTempFileName();
-            File.WriteAllText(path, text);
-            return path;
-        }
-
         [Fact]
         public void NewAsksWhenModifiedAndClearsOnNoKeepsOnCancel()
         {
@@ -33,7 +25,8 @@ namespace Notepad_1_0.Tests
         [Fact]
         public void OpenReadsTheChosenFile()
         {
-            var path = TempFile("opened text");
+            var path = Path.GetTempFileName();
+            File.WriteAllText(path, "opened text");
             using (var form = new Form1())
             {
                 form.Show();
@@ -54,6 +47,7 @@ namespace Notepad_1_0.Tests
                 Assert.Equal("saved text", File.ReadAllText(path));
                 form.RichTextBox1.Text = "other text";
                 string asked = null;
+                // The save dialog asks its own question first, then Form1 asks, then shows the save dialog again.
                 Dialogs.Answer(form.SaveToolStripMenuItem.PerformClick, Dialogs.File(path, "Save"),
                     box => Dialogs.Press(box, "OK"),
                     box => { asked = Dialogs.Message(box); Dialogs.Press(box, "No"); },
