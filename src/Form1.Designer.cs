@@ -1212,6 +1212,10 @@ namespace Notepad_1_0
                     {
                         MyProject.Computer.FileSystem.WriteAllText(SaveFileDialog1.FileName, RichTextBox1.Text, append: false);
                         RichTextBox1.Clear();
+                        if (OpenFileDialog1.ShowDialog() == DialogResult.OK)
+                        {
+                            RichTextBox1.Text = MyProject.Computer.FileSystem.ReadAllText(OpenFileDialog1.FileName);
+                        }
                     }
                 }
             }
@@ -1236,7 +1240,7 @@ namespace Notepad_1_0
                 MsgBoxResult mSG = Interaction.MsgBox("File already exists, would you like to replace it?", MsgBoxStyle.YesNo, "File Exists");
                 if (Operators.CompareString(Conversions.ToString(mSG), Conversions.ToString(MsgBoxResult.No), false) == 0)
                 {
-                    SaveFileDialog1.ShowDialog();
+                    SaveToolStripMenuItem_Click(sender, e);
                 }
                 else if (Operators.CompareString(Conversions.ToString(mSG), Conversions.ToString(MsgBoxResult.Yes), false) == 0)
                 {

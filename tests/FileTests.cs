@@ -23,14 +23,20 @@ namespace Notepad_1_0.Tests
         }
 
         [Fact]
-        public void OpenReadsTheChosenFile()
+        public void OpenReadsTheChosenFileAlsoAfterSavingTheChanges()
         {
             var path = Path.GetTempFileName();
             File.WriteAllText(path, "opened text");
+            var saved = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
             using (var form = new Form1())
             {
                 form.Show();
                 Dialogs.Answer(form.OpenToolStripMenuItem.PerformClick, Dialogs.File(path, "Open"));
+                Assert.Equal("opened text", form.RichTextBox1.Text);
+                form.RichTextBox1.Text = "changes";
+                form.RichTextBox1.Modified = true;
+                Dialogs.Answer(form.OpenToolStripMenuItem.PerformClick, box => Dialogs.Press(box, "Yes"), Dialogs.File(saved, "Save"), Dialogs.File(path, "Open"));
+                Assert.Equal("changes", File.ReadAllText(saved));
                 Assert.Equal("opened text", form.RichTextBox1.Text);
             }
         }
@@ -39,6 +45,7 @@ namespace Notepad_1_0.Tests
         public void SaveWritesANewFileAndKeepsAnExistingOneOnNo()
         {
             var path = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
+            var other = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
             using (var form = new Form1())
             {
                 form.Show();
@@ -47,13 +54,14 @@ namespace Notepad_1_0.Tests
                 Assert.Equal("saved text", File.ReadAllText(path));
                 form.RichTextBox1.Text = "other text";
                 string asked = null;
-                // The save dialog asks its own question first, then Form1 asks, then shows the save dialog again.
+                // The save dialog asks its own question first, then Form1 asks, then the save dialog asks for another file.
                 Dialogs.Answer(form.SaveToolStripMenuItem.PerformClick, Dialogs.File(path, "Save"),
                     box => Dialogs.Press(box, "OK"),
                     box => { asked = Dialogs.Message(box); Dialogs.Press(box, "No"); },
-                    dialog => Dialogs.Press(dialog, "Cancel"));
+                    Dialogs.File(other, "Save"));
                 Assert.Equal("File already exists, would you like to replace it?", asked);
                 Assert.Equal("saved text", File.ReadAllText(path));
+                Assert.Equal("other text", File.ReadAllText(other));
             }
         }
 
