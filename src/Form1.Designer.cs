@@ -1368,6 +1368,7 @@ namespace Notepad_1_0
 
         private void PrintToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            PrintDialog1.Document = PrintDocument1;
             if (PrintDialog1.ShowDialog() == DialogResult.OK)
             {
                 PrintDocument1.Print();

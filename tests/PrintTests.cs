@@ -1,4 +1,5 @@
 using System;
+using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Threading;
@@ -45,6 +46,30 @@ namespace Notepad_1_0.Tests
                 PrintsAPdf(form);
                 Assert.Equal(1, PreviewPages(form));
                 PrintsAPdf(form);
+            }
+        }
+
+        private static int Jobs(string printer)
+        {
+            using (var lpstat = Process.Start(new ProcessStartInfo("lpstat", "-W all -o " + printer) { RedirectStandardOutput = true, UseShellExecute = false }))
+                return lpstat.StandardOutput.ReadToEnd().Split(new[] { '\n' }, StringSplitOptions.RemoveEmptyEntries).Length;
+        }
+
+        [Fact]
+        public void PrintGoesToThePrinterChosenInTheDialog()
+        {
+            using (var form = new Form1())
+            {
+                form.Show();
+                form.RichTextBox1.Text = "printed text";
+                // .ci/run adds the printer Second beside the default PDF.
+                int before = Jobs("Second");
+                Dialogs.Answer(form.PrintToolStripMenuItem.PerformClick, dialog =>
+                {
+                    Dialogs.All(dialog).OfType<ComboBox>().First().SelectedItem = "Second";
+                    Dialogs.Press(dialog, "OK");
+                });
+                Assert.Equal(before + 1, Jobs("Second"));
             }
         }
 
