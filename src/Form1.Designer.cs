@@ -1273,9 +1273,9 @@ namespace Notepad_1_0
 
         private void CutToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            MyProject.Computer.Clipboard.Clear();
             if (RichTextBox1.SelectionLength > 0)
             {
+                MyProject.Computer.Clipboard.Clear();
                 MyProject.Computer.Clipboard.SetText(RichTextBox1.SelectedText);
             }
 
@@ -1284,9 +1284,9 @@ namespace Notepad_1_0
 
         private void CopyToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            MyProject.Computer.Clipboard.Clear();
             if (RichTextBox1.SelectionLength > 0)
             {
+                MyProject.Computer.Clipboard.Clear();
                 MyProject.Computer.Clipboard.SetText(RichTextBox1.SelectedText);
             }
         }
@@ -1384,13 +1384,14 @@ namespace Notepad_1_0
             int left = PrintDocument1.DefaultPageSettings.Margins.Left;
             int top = PrintDocument1.DefaultPageSettings.Margins.Top;
             defaultPageSettings = null;
-            e.Graphics.DrawRectangle(Pens.Blue, left, top, printWidth, printHeight);
             if (PrintDocument1.DefaultPageSettings.Landscape)
             {
                 int swap = printHeight;
                 printHeight = printWidth;
                 printWidth = swap;
             }
+
+            e.Graphics.DrawRectangle(Pens.Blue, left, top, printWidth, printHeight);
 
             int linesPerPage = checked((int)Math.Round(Math.Round((double)printHeight / (double)font.Height)));
             Rectangle rect = new Rectangle(left, top, printWidth, printHeight);
