@@ -1174,12 +1174,12 @@ namespace Notepad_1_0
         {
             if (RichTextBox1.Modified)
             {
-                MsgBoxResult mSG = Interaction.MsgBox("Do you want to save the changes", MsgBoxStyle.YesNoCancel, "New Document");
-                if (Operators.CompareString(Conversions.ToString(mSG), Conversions.ToString(MsgBoxResult.No), false) == 0)
+                MsgBoxResult answer = Interaction.MsgBox("Do you want to save the changes", MsgBoxStyle.YesNoCancel, "New Document");
+                if (answer == MsgBoxResult.No)
                 {
                     RichTextBox1.Clear();
                 }
-                else if (Operators.CompareString(Conversions.ToString(mSG), Conversions.ToString(MsgBoxResult.Cancel), false) != 0 && Operators.CompareString(Conversions.ToString(mSG), Conversions.ToString(MsgBoxResult.Yes), false) == 0)
+                else if (answer == MsgBoxResult.Yes)
                 {
                     if (SaveFileDialog1.ShowDialog() == DialogResult.OK)
                     {
@@ -1198,15 +1198,15 @@ namespace Notepad_1_0
         {
             if (RichTextBox1.Modified)
             {
-                MsgBoxResult mSG = Interaction.MsgBox("Do you want to save the changes", MsgBoxStyle.YesNoCancel, "Open Document");
-                if (Operators.CompareString(Conversions.ToString(mSG), Conversions.ToString(MsgBoxResult.No), false) == 0)
+                MsgBoxResult answer = Interaction.MsgBox("Do you want to save the changes", MsgBoxStyle.YesNoCancel, "Open Document");
+                if (answer == MsgBoxResult.No)
                 {
                     if (OpenFileDialog1.ShowDialog() == DialogResult.OK)
                     {
                         RichTextBox1.Text = MyProject.Computer.FileSystem.ReadAllText(OpenFileDialog1.FileName);
                     }
                 }
-                else if (Operators.CompareString(Conversions.ToString(mSG), Conversions.ToString(MsgBoxResult.Cancel), false) != 0 && Operators.CompareString(Conversions.ToString(mSG), Conversions.ToString(MsgBoxResult.Yes), false) == 0)
+                else if (answer == MsgBoxResult.Yes)
                 {
                     if (SaveFileDialog1.ShowDialog() == DialogResult.OK)
                     {
@@ -1237,12 +1237,12 @@ namespace Notepad_1_0
 
             if (MyProject.Computer.FileSystem.FileExists(SaveFileDialog1.FileName))
             {
-                MsgBoxResult mSG = Interaction.MsgBox("File already exists, would you like to replace it?", MsgBoxStyle.YesNo, "File Exists");
-                if (Operators.CompareString(Conversions.ToString(mSG), Conversions.ToString(MsgBoxResult.No), false) == 0)
+                MsgBoxResult answer = Interaction.MsgBox("File already exists, would you like to replace it?", MsgBoxStyle.YesNo, "File Exists");
+                if (answer == MsgBoxResult.No)
                 {
                     SaveToolStripMenuItem_Click(sender, e);
                 }
-                else if (Operators.CompareString(Conversions.ToString(mSG), Conversions.ToString(MsgBoxResult.Yes), false) == 0)
+                else if (answer == MsgBoxResult.Yes)
                 {
                     MyProject.Computer.FileSystem.WriteAllText(SaveFileDialog1.FileName, RichTextBox1.Text, append: false);
                 }
