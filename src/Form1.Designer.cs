@@ -1450,13 +1450,13 @@ namespace Notepad_1_0
 
         private void FindToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            string prompt = Interaction.InputBox("Enter text to be found");
-            string text = Conversions.ToString(Strings.InStr(RichTextBox1.Text, prompt));
-            if (Conversions.ToBoolean(text))
+            string searchText = Interaction.InputBox("Enter text to be found");
+            int position = Strings.InStr(RichTextBox1.Text, searchText);
+            if (position != 0)
             {
                 RichTextBox1.Focus();
-                RichTextBox1.SelectionStart = checked((int)Math.Round(Math.Round(Conversions.ToDouble(text) - 1.0)));
-                RichTextBox1.SelectionLength = Strings.Len(prompt);
+                RichTextBox1.SelectionStart = checked(position - 1);
+                RichTextBox1.SelectionLength = Strings.Len(searchText);
             }
             else
             {
