@@ -316,7 +316,7 @@ namespace Notepad_1_0
             // RichTextBox1
             // 
             _RichTextBox1.Dock = DockStyle.Fill;
-            _RichTextBox1.Font = new Font("Microsoft Sans Serif", 12f, FontStyle.Regular, GraphicsUnit.Point, Conversions.ToByte(204));
+            _RichTextBox1.Font = new Font("Microsoft Sans Serif", 12f, FontStyle.Regular, GraphicsUnit.Point, 204);
             _RichTextBox1.Location = new Point(0, 24);
             _RichTextBox1.Name = "RichTextBox1";
             _RichTextBox1.Size = new Size(559, 361);
@@ -1323,7 +1323,6 @@ namespace Notepad_1_0
             catch (Exception projectError)
             {
                 ProjectData.SetProjectError(projectError);
-                Exception ex = projectError;
                 ProjectData.ClearProjectError();
             }
         }
@@ -1342,7 +1341,6 @@ namespace Notepad_1_0
             catch (Exception projectError)
             {
                 ProjectData.SetProjectError(projectError);
-                Exception ex = projectError;
                 ProjectData.ClearProjectError();
             }
         }
@@ -1383,7 +1381,6 @@ namespace Notepad_1_0
             int printWidth = checked(defaultPageSettings.PaperSize.Width - defaultPageSettings.Margins.Left - defaultPageSettings.Margins.Right);
             int left = PrintDocument1.DefaultPageSettings.Margins.Left;
             int top = PrintDocument1.DefaultPageSettings.Margins.Top;
-            defaultPageSettings = null;
             if (PrintDocument1.DefaultPageSettings.Landscape)
             {
                 int swap = printHeight;
@@ -1393,7 +1390,7 @@ namespace Notepad_1_0
 
             e.Graphics.DrawRectangle(Pens.Blue, left, top, printWidth, printHeight);
 
-            int linesPerPage = checked((int)Math.Round(Math.Round((double)printHeight / (double)font.Height)));
+            int linesPerPage = checked((int)Math.Round((double)printHeight / font.Height));
             Rectangle rect = new Rectangle(left, top, printWidth, printHeight);
             if (!RichTextBox1.WordWrap)
             {
@@ -1419,8 +1416,8 @@ namespace Notepad_1_0
             }
             else
             {
-                StringFormat format2 = new StringFormat(StringFormatFlags.LineLimit);
-                e.Graphics.MeasureString(Strings.Mid(RichTextBox1.Text, checked(currentChar + 1)), font, new SizeF(printWidth, printHeight), format2, out var charactersFitted, out var _);
+                StringFormat format = new StringFormat(StringFormatFlags.LineLimit);
+                e.Graphics.MeasureString(Strings.Mid(RichTextBox1.Text, checked(currentChar + 1)), font, new SizeF(printWidth, printHeight), format, out var charactersFitted, out var _);
                 if (checked(currentChar + charactersFitted) < RichTextBox1.Text.Length)
                 {
                     if (RichTextBox1.Text.Substring(currentChar + charactersFitted, 1) != " " & RichTextBox1.Text.Substring(currentChar + charactersFitted, 1) != "\n")
@@ -1434,7 +1431,7 @@ namespace Notepad_1_0
                     }
                 }
 
-                e.Graphics.DrawString(RichTextBox1.Text.Substring(currentChar, charactersFitted), font, Brushes.Black, rect, format2);
+                e.Graphics.DrawString(RichTextBox1.Text.Substring(currentChar, charactersFitted), font, Brushes.Black, rect, format);
                 currentChar = checked(currentChar + charactersFitted);
                 if (currentChar < RichTextBox1.Text.Length)
                 {
