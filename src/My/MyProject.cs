@@ -35,13 +35,3 @@ namespace Notepad_1_0.My
         }
     }
 }
-
-namespace Notepad_1_0.My.Resources
-{
-    /// <summary>
-    /// Visual Basic keeps the project's resources here; Form1 reads its own from Form1.resx.
-    /// </summary>
-    internal static class Resources
-    {
-    }
-}
