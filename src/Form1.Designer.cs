@@ -11,7 +11,7 @@ using System.Runtime.CompilerServices;
 namespace Notepad_1_0
 {
     /// <summary>
-    /// Form1 is the designer class of Form1 with the form's UI elements.
+    /// Form1 is the editor's window: File, Edit, Format and Help menus over a RichTextBox, and the handlers of their items.
     /// </summary>
     [global::Microsoft.VisualBasic.CompilerServices.DesignerGenerated()]
     public class Form1 : Form
